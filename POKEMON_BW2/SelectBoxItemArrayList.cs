@@ -27,7 +27,7 @@ namespace POKEMON_BW2
         }
 
         /// <summary>
-        /// 名前称から値の検索
+        /// 名称から値の検索
         /// </summary>
         public int SearchByName(string name)
         {
